@@ -1,0 +1,24 @@
+namespace Stone.Entity
+{
+    /// <summary>
+    /// JIS TOD
+    /// </summary>
+    public class Entity_t_JIS_Tod : EntityBase
+    {
+        public static string TableNameNew = "t_JIS_Tod";
+        /// <summary>
+        /// JIS TOD 
+        /// </summary>
+        public Entity_t_JIS_Tod()
+        {
+            TableName = TableNameNew;
+            Init();
+        }
+        public Entity_t_JIS_Tod(Gm_WMS.DataAccess.DataService.LocalDBService myDB)
+        {
+            db = myDB;
+            TableName = TableNameNew;
+            Init();
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace Stone.Entity
+{
+    public class Entity_t_Kanban_Delivery : EntityBase
+    {
+        /// <summary>
+        /// 初始化
+        /// </summary>
+        public Entity_t_Kanban_Delivery()
+            : base()
+        {
+            // Init must follow the TableName assignment; reversed, it would run without this table
+            // name.
+            TableName = TableNameNew;
+            Init();
+        }
+
+        /// <summary>
+        /// 初始化并绑定(local)数据库
+        /// </summary>
+        /// <param name="myDB">传入的数据库实例</param>
+        public Entity_t_Kanban_Delivery(SollaVia.DataAccess.DataService.LocalDBService myDB)
+            : base()
+        {
+            // Assigned before Init so initialisation runs against the supplied database instead of
+            // the default connection.
+            db = myDB;
+            TableName = TableNameNew;
+            Init();
+        }
+
+        public static string TableNameNew = "t_Kanban_Delivery";
+    }
+}

@@ -1,0 +1,24 @@
+namespace Stone.Entity
+{
+    /// <summary>
+    /// 系统应用参数
+    /// </summary>
+    public class Entity_t_Sys_Appconfig : EntityBase
+    {
+        public static string TableNameNew = "t_Sys_Appconfig";
+        /// <summary>
+        /// 系统应用参数 
+        /// </summary>
+        public Entity_t_Sys_Appconfig()
+        {
+            TableName = TableNameNew;
+            Init();
+        }
+        public Entity_t_Sys_Appconfig(Gm_WMS.DataAccess.DataService.LocalDBService myDB)
+        {
+            db = myDB;
+            TableName = TableNameNew;
+            Init();
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace Stone.Entity
+{
+    public class Entity_v_JIS_Tod_List_JY : EntityBase
+    {
+        /// <summary>
+        /// 初始化
+        /// </summary>
+        public Entity_v_JIS_Tod_List_JY()
+            : base()
+        {
+            // TableName is set from the static field before Init runs, so Init works against the
+            // view name; reassigning TableNameNew beforehand changes every later instance.
+            TableName = TableNameNew;
+            Init();
+        }
+
+        /// <summary>
+        /// 初始化并绑定(local)数据库
+        /// </summary>
+        /// <param name="myDB">传入的数据库实例</param>
+        public Entity_v_JIS_Tod_List_JY(SollaVia.DataAccess.DataService.LocalDBService myDB)
+            : base()
+        {
+            // The passed database replaces the default one before Init, so Init uses it rather
+            // than the default connection.
+            db = myDB;
+            TableName = TableNameNew;
+            Init();
+        }
+
+        public static string TableNameNew = "v_JIS_Tod_List_JY";
+    }
+}
