@@ -18,7 +18,7 @@ namespace Stone.Entity
         /// 初始化并绑定(local)数据库
         /// </summary>
         /// <param name="myDB">传入的数据库实例</param>
-        public Entity_t_Kanban_Delivery(SollaVia.DataAccess.DataService.LocalDBService myDB)
+        public Entity_t_Kanban_Delivery(Gm_WMS.DataAccess.DataService.LocalDBService myDB)
             : base()
         {
             // Assigned before Init so initialisation runs against the supplied database instead of

@@ -16,7 +16,7 @@ namespace Stone.Entity
         /// 初始化并绑定(local)数据库
         /// </summary>
         /// <param name="myDB">传入的数据库实例</param>
-        public Entity_t_Location(SollaVia.DataAccess.DataService.LocalDBService myDB)
+        public Entity_t_Location(Gm_WMS.DataAccess.DataService.LocalDBService myDB)
             : base()
         {
             // The supplied database must be set before Init so setup uses this connection.

@@ -18,7 +18,7 @@ namespace Stone.Entity
         /// 初始化并绑定(local)数据库
         /// </summary>
         /// <param name="myDB">传入的数据库实例</param>
-        public Entity_v_JIS_Tod_List_JY(SollaVia.DataAccess.DataService.LocalDBService myDB)
+        public Entity_v_JIS_Tod_List_JY(Gm_WMS.DataAccess.DataService.LocalDBService myDB)
             : base()
         {
             // The passed database replaces the default one before Init, so Init uses it rather
