@@ -155,7 +155,8 @@ namespace Stone.Entity
                         ";
             sql = string.Format(sql, fields, orderby, TableName, rows1, rows2, "1=1");
             DataSet ds = db.Exec_DataSet(sql);
-            ds.Tables[0].Columns.Remove("rows_number_9999999");
+            if (ds.Tables[0].Columns.Contains("rows_number_9999999"))
+                ds.Tables[0].Columns.Remove("rows_number_9999999");
             return ds;
         }
         /// <summary>
@@ -175,7 +176,8 @@ namespace Stone.Entity
                         ";
             sql = string.Format(sql, fields, orderby, TableName, rows1, rows2, strwhere);
             DataSet ds = db.Exec_DataSet(sql);
-            ds.Tables[0].Columns.Remove("rows_number_9999999");
+            if (ds.Tables[0].Columns.Contains("rows_number_9999999"))
+                ds.Tables[0].Columns.Remove("rows_number_9999999");
             return ds;
         }
         #endregion

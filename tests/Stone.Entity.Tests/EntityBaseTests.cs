@@ -121,6 +121,10 @@ namespace Stone.Entity.Tests
             Assert.Equal(new[] { ids[1], ids[2] }, Ids(page));
             Assert.False(page.Tables[0].Columns.Contains("rows_number_9999999"));
             Assert.Equal(new[] { ids[2], ids[3] }, Ids(delivery.GetDataLimit(2, 3, "Qty>1")));
+            DataTable fields = delivery.GetDataLimit(2, 3, "PartNo", "ID").Tables[0];
+            Assert.Equal(new[] { "P2", "P3" }, Column(fields, "PartNo"));
+            Assert.Single(fields.Columns);
+            Assert.Equal(new[] { "P4", "P5" }, Column(delivery.GetDataLimit(2, 3, "PartNo", "Qty>2", "ID").Tables[0], "PartNo"));
         }
 
         [Fact]
