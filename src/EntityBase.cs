@@ -202,7 +202,6 @@ namespace Stone.Entity
         /// <param name="drData">数据行对象</param>
         public virtual DataRow Add(DataRow drData)
         {
-            DataRow drRow = null;
             sql = "insert into {0}({1}) values({2});select @@Identity";
             string fds = "";
             string vals = "";
@@ -236,8 +235,7 @@ namespace Stone.Entity
             sql = string.Format(sql, TableName, fds, vals);
             string NewID = db.Exec_DataSet(sql).Tables[0].Rows[0][0].ToString();
             sql = "select * from " + TableName + " where id=" + NewID;
-            drRow = db.Exec_DataSet(sql).Tables[0].Rows[0];
-            return drRow;
+            return db.Exec_DataSet(sql).Tables[0].Rows[0];
         }
         /// <summary>
         /// 修改数据
@@ -245,7 +243,6 @@ namespace Stone.Entity
         /// <param name="drData">数据行对象</param>
         public virtual DataRow Edit(DataRow drData)
         {
-            DataRow drRow = null;
             sql = "update {0} set {1} where id={2}";
             string fds = "";
             string val = "";
@@ -278,8 +275,7 @@ namespace Stone.Entity
             db.Exec_NonQuery(sql);
             string ID = drData["id"].ToString();
             sql = "select * from " + TableName + " where id=" + ID;
-            drRow = db.Exec_DataSet(sql).Tables[0].Rows[0];
-            return drRow;
+            return db.Exec_DataSet(sql).Tables[0].Rows[0];
         }
         /// <summary>
         /// 修改数据
