@@ -8,8 +8,6 @@ namespace Stone.Entity
         public Entity_t_Kanban_Delivery()
             : base()
         {
-            // Init must follow the TableName assignment; reversed, it would run without this table
-            // name.
             TableName = TableNameNew;
             Init();
         }
@@ -21,8 +19,6 @@ namespace Stone.Entity
         public Entity_t_Kanban_Delivery(Gm_WMS.DataAccess.DataService.LocalDBService myDB)
             : base()
         {
-            // Assigned before Init so initialisation runs against the supplied database instead of
-            // the default connection.
             db = myDB;
             TableName = TableNameNew;
             Init();

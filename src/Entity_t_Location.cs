@@ -19,16 +19,11 @@ namespace Stone.Entity
         public Entity_t_Location(Gm_WMS.DataAccess.DataService.LocalDBService myDB)
             : base()
         {
-            // The supplied database must be set before Init so setup uses this connection.
             db = myDB;
             TableName = TableNameNew;
             Init();
         }
 
-        /// <summary>
-        /// A public static mutable field shared by all instances; changing it affects every
-        /// Entity_t_Location created afterwards.
-        /// </summary>
         public static string TableNameNew = "t_Location";
     }
 }

@@ -8,8 +8,6 @@ namespace Stone.Entity
         public Entity_v_JIS_Tod_List_JY()
             : base()
         {
-            // TableName is set from the static field before Init runs, so Init works against the
-            // view name; reassigning TableNameNew beforehand changes every later instance.
             TableName = TableNameNew;
             Init();
         }
@@ -21,8 +19,6 @@ namespace Stone.Entity
         public Entity_v_JIS_Tod_List_JY(Gm_WMS.DataAccess.DataService.LocalDBService myDB)
             : base()
         {
-            // The passed database replaces the default one before Init, so Init uses it rather
-            // than the default connection.
             db = myDB;
             TableName = TableNameNew;
             Init();
